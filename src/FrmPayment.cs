@@ -1,0 +1,123 @@
+using System;
+using System.Windows.Forms;
+using Business;
+using Entity;
+using System.Configuration;
+namespace AutoCarParking
+{
+    public partial class FrmPayment : Form
+    {
+        public FrmPayment()
+        {
+            InitializeComponent();  
+        }
+   
+        private void btnShow_Click(object sender, EventArgs e)
+        {
+            if (txtCarPlate.Text.Trim() != "")
+            {
+                BoDrivers bo = new BoDrivers();
+                bo.ConnectionString = ConfigurationSettings.AppSettings["connectionString"];
+                Drivers d = new Drivers();
+                string carPlate = txtCarPlate.Text;
+                d = bo.ShowByCarPlate(carPlate);
+                d.CarNumberPlate = txtCarPlate.Text;
+
+                txtName.Text = d.DriverName;
+                txtAddress.Text = d.Address;
+                txtEmail.Text = d.Email;
+                txtPersonalCode.Text = d.PersonalCode;
+                txtExpireDate.Text = d.PaymentDate;
+
+                // A blank name after lookup means no driver matched the plate.
+                if (txtName.Text == "")
+                {
+                    MessageBox.Show("This car does not exist!!");
+                }
+            }
+            else
+            {
+                MessageBox.Show("You must be enter Car Plate first!!!");
+            }
+        }
+
+        /// <summary>
+        /// The name box doubles as the "driver found" flag: only a loaded name enables month choice
+        /// and the payment checkbox.
+        /// </summary>
+        private void txtName_TextChanged(object sender, EventArgs e)
+        {
+            if (txtName.Text.Trim() == "")
+            {
+                chbPayment.Enabled = false;
+                btnSubmit.Enabled = false;
+                cboMonth.Enabled = false;
+            }
+            else
+            {
+                cboMonth.Enabled = true;
+                chbPayment.Enabled = true;
+            }
+        }
+
+        private void btnSubmit_Click(object sender, EventArgs e)
+        {
+            Drivers d = new Drivers();
+            d.CarNumberPlate = txtCarPlate.Text.Trim();
+           // Parses the shown expiry with the current culture; an empty or unparsable date throws
+           // here. Lapsed means earlier than now, so renewal then counts from today instead of the
+           // old expiry.
+           if(Convert.ToDateTime(txtExpireDate.Text) < DateTime.Now)
+           {
+               // SelectedItem is a string such as "3 "; Convert.ToInt32 accepts the trailing
+               // space. With nothing selected it gives 0 months.
+               d.PaymentDate = DateTime.Now.AddMonths(Convert.ToInt32(cboMonth.SelectedItem)).ToString("yyyy/MM/dd");
+           }
+           else
+           {
+               // Not lapsed: extend from the old expiry, e.g. 2024/05/31 plus 3 months gives
+               // 2024/08/31, since AddMonths clamps to the month's last day.
+               d.PaymentDate = Convert.ToDateTime(txtExpireDate.Text).AddMonths(Convert.ToInt32(cboMonth.SelectedItem)).ToString("yyyy/MM/dd");
+           }
+            d.IsPaid = chbPayment.Checked.ToString();
+
+            BoDrivers bo = new BoDrivers();
+            bo.ConnectionString = ConfigurationSettings.AppSettings["connectionString"];
+
+            string result ;
+            result = bo.UpdatePayment(d);
+
+            // The business layer reports success as the text "True"; any other text is shown as
+            // the error.
+            if (result == "True")
+            {
+               
+                MessageBox.Show("Add Payment Successfully!"+
+                    "\n\n"+"\nPlate: "+d.CarNumberPlate+"\nExpire at: "+d.PaymentDate
+                    , "", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                btnCancel.Text = "Close";
+            }
+            else MessageBox.Show(result, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        /// <summary>
+        /// Submit stays disabled until payment is ticked.
+        /// </summary>
+        private void chbPayment_CheckedChanged(object sender, EventArgs e)
+        {
+            if (chbPayment.Checked)
+            {
+                btnSubmit.Enabled = true;
+            }
+            else
+            {
+                btnSubmit.Enabled = false;
+            }
+        }
+        }
+    }
