@@ -7,6 +7,9 @@ namespace AutoCarParking
 {
     public partial class FrmPayment : Form
     {
+        // The car plate of the last lookup, which Submit renews.
+        private string carPlate;
+
         public FrmPayment()
         {
             InitializeComponent();  
@@ -19,7 +22,7 @@ namespace AutoCarParking
                 BoDrivers bo = new BoDrivers();
                 bo.ConnectionString = ConfigurationSettings.AppSettings["connectionString"];
                 Drivers d = new Drivers();
-                string carPlate = txtCarPlate.Text;
+                carPlate = txtCarPlate.Text;
                 d = bo.ShowByCarPlate(carPlate);
                 d.CarNumberPlate = txtCarPlate.Text;
 
@@ -62,15 +65,20 @@ namespace AutoCarParking
 
         private void btnSubmit_Click(object sender, EventArgs e)
         {
+            if (cboMonth.SelectedItem == null)
+            {
+                MessageBox.Show("You must choose the months first!!!");
+                return;
+            }
             Drivers d = new Drivers();
-            d.CarNumberPlate = txtCarPlate.Text.Trim();
+            d.CarNumberPlate = carPlate.Trim();
            // Parses the shown expiry with the current culture; an empty or unparsable date throws
            // here. Lapsed means earlier than now, so renewal then counts from today instead of the
            // old expiry.
            if(Convert.ToDateTime(txtExpireDate.Text) < DateTime.Now)
            {
                // SelectedItem is a string such as "3 "; Convert.ToInt32 accepts the trailing
-               // space. With nothing selected it gives 0 months.
+               // space.
                d.PaymentDate = DateTime.Now.AddMonths(Convert.ToInt32(cboMonth.SelectedItem)).ToString("yyyy/MM/dd");
            }
            else

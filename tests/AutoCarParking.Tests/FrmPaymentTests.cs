@@ -74,6 +74,8 @@ namespace AutoCarParking.Tests
             InsertDriver("TEST-AHEAD", "Ann Ahead", "2099/01/31");
             using (FrmPayment form = LookUp("TEST-AHEAD"))
             {
+                // An edited plate box does not move the renewal to another car.
+                Find<TextBox>(form, "txtCarPlate").Text = "TEST-NONE";
                 Assert.Equal("Add Payment Successfully!\n\n\nPlate: TEST-AHEAD\nExpire at: 2099/04/30", Renew(form, 1));
                 Assert.Equal(new DateTime(2099, 4, 30), Sql("SELECT PaymentDate FROM Drivers WHERE CarNumberPlate = @0", "TEST-AHEAD"));
                 Assert.True(Convert.ToBoolean(Sql("SELECT IsPaid FROM Drivers WHERE CarNumberPlate = @0", "TEST-AHEAD")));
@@ -94,6 +96,11 @@ namespace AutoCarParking.Tests
             InsertDriver("TEST-GONE", "Gil Gone", "2099/01/31");
             using (FrmPayment form = LookUp("TEST-GONE"))
             {
+                Find<CheckBox>(form, "chbPayment").Checked = true;
+                Assert.Equal("You must choose the months first!!!", Click(form, "btnSubmit"));
+                Assert.False(Convert.ToBoolean(Sql("SELECT IsPaid FROM Drivers WHERE CarNumberPlate = @0", "TEST-GONE")));
+                Find<CheckBox>(form, "chbPayment").Checked = false;
+
                 Sql("DELETE FROM Drivers WHERE CarNumberPlate = @0", "TEST-GONE");
                 Assert.Equal("This car does not exist!!", Renew(form, 0));
                 Assert.Equal("Cancel", Find<Button>(form, "btnCancel").Text);
