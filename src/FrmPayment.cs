@@ -21,9 +21,8 @@ namespace AutoCarParking
             {
                 BoDrivers bo = new BoDrivers();
                 bo.ConnectionString = ConfigurationSettings.AppSettings["connectionString"];
-                Drivers d = new Drivers();
                 carPlate = txtCarPlate.Text;
-                d = bo.ShowByCarPlate(carPlate);
+                Drivers d = bo.ShowByCarPlate(carPlate);
                 d.CarNumberPlate = txtCarPlate.Text;
 
                 txtName.Text = d.DriverName;
