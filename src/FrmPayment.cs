@@ -82,8 +82,8 @@ namespace AutoCarParking
            }
            else
            {
-               // Not lapsed: extend from the old expiry, e.g. 2024/05/31 plus 3 months gives
-               // 2024/08/31, since AddMonths clamps to the month's last day.
+               // Not lapsed: extend from the old expiry, e.g. 2024/11/30 plus 3 months gives
+               // 2025/02/28, since AddMonths clamps to the month's last day.
                d.PaymentDate = Convert.ToDateTime(txtExpireDate.Text).AddMonths(Convert.ToInt32(cboMonth.SelectedItem)).ToString("yyyy/MM/dd");
            }
             d.IsPaid = chbPayment.Checked.ToString();
